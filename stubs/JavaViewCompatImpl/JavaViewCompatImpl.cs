@@ -76,9 +76,7 @@ namespace Stubs {
 
 		// The parent of a running nested scroll scrolls itself by (dx, dy) within its content,
 		// and answers what it took.
-		static ViewGroup NestedParent (View view) => HasNestedScrollingParentOf (view) ? (ViewGroup) view.Parent : null;
-
-		static bool HasNestedScrollingParentOf (View view) => Get (view, "nestedScrollingParent", false);
+		ViewGroup NestedParent (View view) => HasNestedScrollingParent (view) ? (ViewGroup) view.Parent : null;
 
 		static (int X, int Y) ScrollParent (ViewGroup parent, int dx, int dy) {
 			int x = Math.Clamp (parent.ScrollX + dx, 0, Math.Max (parent.ContentWidth - parent.Width, 0)) - parent.ScrollX;
@@ -116,7 +114,7 @@ namespace Stubs {
 			return true;
 		}
 
-		static bool ParentTakesFling (View view, float velocityX, float velocityY) {
+		bool ParentTakesFling (View view, float velocityX, float velocityY) {
 			var parent = NestedParent (view);
 			return parent != null && (CanScroll (parent.ScrollX, parent.ContentWidth, parent.Width, Math.Sign (velocityX)) && velocityX != 0 || CanScroll (parent.ScrollY, parent.ContentHeight, parent.Height, Math.Sign (velocityY)) && velocityY != 0);
 		}
@@ -125,7 +123,7 @@ namespace Stubs {
 		public bool DispatchNestedPreFling (View p0, float p1, float p2) => ParentTakesFling (p0, p1, p2);
 
 		public bool StartNestedScroll (View p0, int p1) {
-			if (HasNestedScrollingParentOf (p0))
+			if (HasNestedScrollingParent (p0))
 				return true;
 			bool started = IsNestedScrollingEnabled (p0) && p0.Parent is ViewGroup;
 			Set (p0, "nestedScrollingParent", started);
@@ -133,7 +131,7 @@ namespace Stubs {
 		}
 
 		public void StopNestedScroll (View p0) => Set (p0, "nestedScrollingParent", false);
-		public bool HasNestedScrollingParent (View p0) => HasNestedScrollingParentOf (p0);
+		public bool HasNestedScrollingParent (View p0) => Get (p0, "nestedScrollingParent", false);
 		public bool IsNestedScrollingEnabled (View p0) => Get (p0, "nestedScrollingEnabled", false);
 		public void SetNestedScrollingEnabled (View p0, bool p1) {
 			if (!p1)
