@@ -74,6 +74,7 @@ namespace Android.Runtime {
 		static readonly Dictionary<string, JavaClass> classes = new ();
 		static readonly Dictionary<Type, JavaClass> peerClasses = new ();
 		static readonly List<string> methods = new ();
+		static readonly Dictionary<string, IntPtr> methodIds = new ();
 		static long next;
 
 		static IntPtr NewRef (object target, bool global) {
@@ -187,8 +188,11 @@ namespace Android.Runtime {
 			if (!c.Methods.ContainsKey (name + signature))
 				throw new Java.Lang.NoSuchMethodError ($"no method {name}{signature} in class {c.Name}");
 			lock (gate) {
-				methods.Add (name + signature);
-				return new IntPtr (methods.Count);
+				if (!methodIds.TryGetValue (name + signature, out var id)) {
+					methods.Add (name + signature);
+					methodIds [name + signature] = id = new IntPtr (methods.Count);
+				}
+				return id;
 			}
 		}
 
