@@ -55,7 +55,7 @@ namespace Android.Support.V4.View {
 			bool DispatchNestedPreFling (Android.Views.View p0, float p1, float p2);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.view']/class[@name='ViewCompat']/interface[@name='ViewCompatImpl']/method[@name='dispatchNestedPreScroll' and count(parameter)=6 and parameter[1][@type='android.view.View'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int[]'] and parameter[5][@type='int[]'] and parameter[6][@type='int']]"
-			[Register ("dispatchNestedPreScroll", "(Landroid/view/View;II[I[II)Z", "GetDispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayIHandler:Android.Support.V4.View.ViewCompat/IViewCompatImplInvoker, Xamarin.Android.Support.v4")]
+			[Register ("dispatchNestedPreScroll", "(Landroid/view/View;II[I[II)Z", "GetDispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayIIHandler:Android.Support.V4.View.ViewCompat/IViewCompatImplInvoker, Xamarin.Android.Support.v4")]
 			bool DispatchNestedPreScroll (Android.Views.View p0, int p1, int p2, int[] p3, int[] p4, int p5);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.view']/class[@name='ViewCompat']/interface[@name='ViewCompatImpl']/method[@name='dispatchNestedScroll' and count(parameter)=6 and parameter[1][@type='android.view.View'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int[]']]"
@@ -580,16 +580,16 @@ namespace Android.Support.V4.View {
 			public bool DispatchNestedPreFling (global::Android.Views.View p0, float p1, float p2) => JNIEnv.CallBooleanMethod (Handle, Id (ref id_dispatchNestedPreFling_Landroid_view_View_FF, "dispatchNestedPreFling", "(Landroid/view/View;FF)Z"), new JValue (p0), new JValue (p1), new JValue (p2));
 			/// <summary>
 			/// Worked mapping: (Landroid/view/View;II[I[II)Z becomes
-			/// Landroid_view_View_IIarrayIarrayI. Each '[I' is written as arrayI, so the two int[]
+			/// Landroid_view_View_IIarrayIarrayII. Each '[I' is written as arrayI, so the two int[]
 			/// parameters p3 and p4 show in the name between the plain ints.
 			/// </summary>
-			static Delegate cb_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayI;
+			static Delegate cb_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayII;
 			/// <summary>
 			/// Per-instance slot for dispatchNestedPreScroll, the member with two int[] arguments.
 			/// </summary>
-			IntPtr id_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayI;
-			static Delegate GetDispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayIHandler () => cb_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayI ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, int, IntPtr, IntPtr, int, bool>) n_DispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayI);
-			static bool n_DispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3, IntPtr native_p4, int p5) {
+			IntPtr id_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayII;
+			static Delegate GetDispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayIIHandler () => cb_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayII ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, int, IntPtr, IntPtr, int, bool>) n_DispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayII);
+			static bool n_DispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayII (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3, IntPtr native_p4, int p5) {
 				int[] p3 = JNIEnv.GetArray<int> (native_p3);
 				int[] p4 = JNIEnv.GetArray<int> (native_p4);
 				bool __ret = This (native__this).DispatchNestedPreScroll (FromHandle<global::Android.Views.View> (native_p0), p1, p2, p3, p4, p5);
@@ -602,7 +602,7 @@ namespace Android.Support.V4.View {
 			public bool DispatchNestedPreScroll (global::Android.Views.View p0, int p1, int p2, int[] p3, int[] p4, int p5) {
 				IntPtr native_p3 = JNIEnv.NewArray (p3);
 				IntPtr native_p4 = JNIEnv.NewArray (p4);
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, Id (ref id_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayI, "dispatchNestedPreScroll", "(Landroid/view/View;II[I[II)Z"), new JValue (p0), new JValue (p1), new JValue (p2), new JValue (native_p3), new JValue (native_p4), new JValue (p5));
+				bool __ret = JNIEnv.CallBooleanMethod (Handle, Id (ref id_dispatchNestedPreScroll_Landroid_view_View_IIarrayIarrayII, "dispatchNestedPreScroll", "(Landroid/view/View;II[I[II)Z"), new JValue (p0), new JValue (p1), new JValue (p2), new JValue (native_p3), new JValue (native_p4), new JValue (p5));
 				if (p3 != null)
 					JNIEnv.CopyArray (native_p3, p3);
 				JNIEnv.DeleteLocalRef (native_p3);
