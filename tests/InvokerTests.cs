@@ -27,7 +27,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J1_WrapsAViewCompatImplAndRefusesAView () {
+	public void WrapsAViewCompatImplAndRefusesAView () {
 		impl.SetAlpha (view, 0.25f);
 		Assert.Equal (0.25f, java.GetAlpha (view));
 		var e = Assert.Throws<InvalidCastException> (() => new Invoker (view.Handle, JniHandleOwnership.DoNotTransfer));
@@ -36,7 +36,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J2_TransformAndPosition () {
+	public void TransformAndPosition () {
 		view.Layout (10, 20, 110, 70);
 		Assert.Equal (1f, impl.GetScaleX (view));
 		Assert.Equal (50f, impl.GetPivotX (view));
@@ -53,7 +53,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J3_MeasureAndLayout () {
+	public void MeasureAndLayout () {
 		const int atMost = 2 << 30, exactly = 1 << 30, tooSmall = 0x01000000;
 		Assert.Equal (80 | tooSmall, impl.ResolveSizeAndState (100, atMost | 80, 0));
 		Assert.Equal (60, impl.ResolveSizeAndState (100, exactly | 60, 0x00ff));
@@ -74,7 +74,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J4_ScrollingAndNestedScrolling () {
+	public void ScrollingAndNestedScrolling () {
 		group.Layout (0, 0, 100, 100);
 		group.ContentHeight = 130;
 		Assert.True (impl.CanScrollVertically (group, 1));
@@ -100,7 +100,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J5_Accessibility () {
+	public void Accessibility () {
 		Assert.Equal (-1, impl.GetLabelFor (child));
 		impl.SetImportantForAccessibility (child, 1);
 		Assert.True (impl.IsImportantForAccessibility (child));
@@ -123,7 +123,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J6_DrawingAndViewState () {
+	public void DrawingAndViewState () {
 		var paint = new Android.Graphics.Paint ();
 		impl.SetLayerType (view, 2, paint);
 		Assert.Equal (2, impl.GetLayerType (view));
@@ -148,7 +148,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J7_AnimationAndPosting () {
+	public void AnimationAndPosting () {
 		var animator = impl.Animate (view);
 		Assert.NotNull (animator);
 		Assert.Same (animator, impl.Animate (view));
@@ -167,7 +167,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J8_WindowInsets () {
+	public void WindowInsets () {
 		var insets = JavaViewCompatImpl.NewJava<WindowInsetsCompat> ();
 		Assert.Same (insets, impl.OnApplyWindowInsets (view, insets));
 		impl.SetFitsSystemWindows (view, true);
@@ -181,7 +181,7 @@ public class InvokerTests {
 	}
 
 	[Fact]
-	public void J9_JavaCallsReachTheManagedImplementation () {
+	public void JavaCallsReachTheManagedImplementation () {
 		foreach (var member in typeof (ViewCompat.IViewCompatImpl).GetMethods ()) {
 			var connector = member.GetCustomAttribute<RegisterAttribute> ().Connector;
 			var handler = typeof (Invoker).GetMethod (connector.Substring (0, connector.IndexOf (':')), BindingFlags.Static | BindingFlags.NonPublic);
