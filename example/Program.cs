@@ -8,7 +8,7 @@ using Android.Views;
 using Stubs;
 
 class Runnable : Java.Lang.Object, Java.Lang.IRunnable {
-	public void Run () => Console.WriteLine ("J7 runnable posted on animation ran");
+	public void Run () => Console.WriteLine ("runnable posted on animation ran");
 }
 
 static class Program {
@@ -26,30 +26,30 @@ static class Program {
 			string name = v == view ? "view" : "child";
 			impl.SetTranslationX (v, 5);
 			impl.SetRotation (v, 30);
-			Console.WriteLine ($"J2 {name}: x {impl.GetX (v)}, rotation {impl.GetRotation (v)}, scaleX {impl.GetScaleX (v)}, pivotX {impl.GetPivotX (v)}");
+			Console.WriteLine ($"{name}: x {impl.GetX (v)}, rotation {impl.GetRotation (v)}, scaleX {impl.GetScaleX (v)}, pivotX {impl.GetPivotX (v)}");
 			impl.SetPaddingRelative (v, 4, 0, 8, 0);
-			Console.WriteLine ($"J3 {name}: paddingEnd {impl.GetPaddingEnd (v)}, relative {impl.IsPaddingRelative (v)}, laid out {impl.IsLaidOut (v)}");
+			Console.WriteLine ($"{name}: paddingEnd {impl.GetPaddingEnd (v)}, relative {impl.IsPaddingRelative (v)}, laid out {impl.IsLaidOut (v)}");
 			impl.SetNestedScrollingEnabled (v, true);
 			int[] consumed = new int [2], offset = new int [2];
 			bool started = impl.StartNestedScroll (v, 2);
 			bool took = impl.DispatchNestedPreScroll (v, 0, 20, consumed, offset, 0);
-			Console.WriteLine ($"J4 {name}: nested scroll started {started}, pre-scroll consumed [{string.Join (", ", consumed)}] offset [{string.Join (", ", offset)}] ({took})");
+			Console.WriteLine ($"{name}: nested scroll started {started}, pre-scroll consumed [{string.Join (", ", consumed)}] offset [{string.Join (", ", offset)}] ({took})");
 			impl.SetImportantForAccessibility (v, 1);
-			Console.WriteLine ($"J5 {name}: important {impl.IsImportantForAccessibility (v)}, parent {(impl.GetParentForAccessibility (v) == null ? "none" : "the ViewGroup")}");
+			Console.WriteLine ($"{name}: important {impl.IsImportantForAccessibility (v)}, parent {(impl.GetParentForAccessibility (v) == null ? "none" : "the ViewGroup")}");
 			impl.SetTransitionName (v, name + "-hero");
 			impl.SetLayerType (v, 2, new Android.Graphics.Paint ());
-			Console.WriteLine ($"J6 {name}: transition name {impl.GetTransitionName (v)}, layer type {impl.GetLayerType (v)}");
+			Console.WriteLine ($"{name}: transition name {impl.GetTransitionName (v)}, layer type {impl.GetLayerType (v)}");
 			impl.PostOnAnimation (v, new Runnable ());
-			Console.WriteLine ($"J7 {name}: same animator twice {impl.Animate (v) == impl.Animate (v)}");
+			Console.WriteLine ($"{name}: same animator twice {impl.Animate (v) == impl.Animate (v)}");
 			impl.SetFitsSystemWindows (v, v == view);
 			var insets = JavaViewCompatImpl.NewJava<WindowInsetsCompat> ();
-			Console.WriteLine ($"J8 {name}: fits {impl.GetFitsSystemWindows (v)}, insets consumed {impl.OnApplyWindowInsets (v, insets) != insets}");
+			Console.WriteLine ($"{name}: fits {impl.GetFitsSystemWindows (v)}, insets consumed {impl.OnApplyWindowInsets (v, insets) != insets}");
 		}
-		Console.WriteLine ($"J3 resolveSizeAndState(100, AT_MOST 80) = 0x{impl.ResolveSizeAndState (100, (2 << 30) | 80, 0):x8}");
+		Console.WriteLine ($"resolveSizeAndState(100, AT_MOST 80) = 0x{impl.ResolveSizeAndState (100, (2 << 30) | 80, 0):x8}");
 		try {
 			new ViewCompat.IViewCompatImplInvoker (view.Handle, JniHandleOwnership.DoNotTransfer);
 		} catch (InvalidCastException e) {
-			Console.WriteLine ($"J1 refused: {e.Message}");
+			Console.WriteLine ($"refused: {e.Message}");
 		}
 	}
 }
